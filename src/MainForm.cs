@@ -511,7 +511,9 @@ namespace flanger
 				fs.Write(wavHeader, 0, wavHeader.Length);
 			}
 			
-			while(sndTime < srcDur)
+			// half an output period of margin: fltTime is a sum of periods, and its rounding must not
+			// add one sample past the last input sample
+			while(sndTime + 0.5 / outputSampleRate < srcDur)
 			{
 				// Two clocks interleave here: an output sample is emitted whenever the output
 				// clock has not passed the BBD clock, otherwise the BBD shifts one bucket. This
@@ -548,13 +550,6 @@ namespace flanger
 				else
 				{
 					// update bbd
-					bbdTime = fltTime;
-					// Advances the BBD clock by one bucket period: DelayTime/BBDLength scaled by
-					// DepthLevel^lfo, so the total delay swings between DelayTime/Depth and
-					// DelayTime*Depth. Example: 5 ms, 512 buckets, depth 4, lfo -1 gives about
-					// 2.44 us per step.
-					fltTime += Math.Pow(prm_DepthLevel, NormalizedModulationSignal(bbdTime)) * prm_DelayTime / prm_BBDLength;
-
 					// common values regeneration
 					lpfInitVal = FilerVal(bbdTime); // store the filter output value
 					lpfInitTime = bbdTime;
@@ -566,6 +561,11 @@ namespace flanger
 					// 16-bit range.
 					bbd[bbdCursor ++] = GetClippedValue(InputSignal(bbdTime) + lpfInitVal * prm_FeedbackLevel); // store the value for future
 					if(bbdCursor == prm_BBDLength) bbdCursor = 0; // cursor looping
+					// Advances the BBD clock by one bucket period: DelayTime/BBDLength scaled by
+					// DepthLevel^lfo, so the total delay swings between DelayTime/Depth and
+					// DelayTime*Depth. Example: 5 ms, 512 buckets, depth 4, lfo -1 gives about
+					// 2.44 us per step.
+					bbdTime += Math.Pow(prm_DepthLevel, NormalizedModulationSignal(bbdTime)) * prm_DelayTime / prm_BBDLength;
 				}
 			}
 			fs.Close();

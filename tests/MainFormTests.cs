@@ -134,5 +134,53 @@ namespace flanger.Tests
 			Assert.Equal(alert, Text("label_status"));
 			Assert.Equal(Color.Red, Get<Label>("label_status").ForeColor);
 		}
+
+		[Fact]
+		public void Process_PlainWetPath_WritesTheWavSourceDelayedByTheWetDelay()
+		{
+			string src = Path.Combine(dir, "src.wav"), trg = Path.Combine(dir, "trg.wav");
+			short[] input = WriteSource(src, true);
+			Load(src);
+			Get<TrackBar>("trackBar_Depth").Value = 0;
+			Get<TrackBar>("trackBar_FdbckLevel").Value = 0;
+			Get<RadioButton>("radioButton_LPFOff").Checked = true;
+			Get<TrackBar>("trackBar_DryLevel").Value = 0;
+			Get<TrackBar>("trackBar_WetLevel").Value = 100;
+			Get<TextBox>("textBox_TrgPath").Text = trg;
+			Click("button_Process");
+
+			Assert.StartsWith("Done! (clipCount: ", Text("label_status"));
+			byte[] output = File.ReadAllBytes(trg);
+			Assert.Equal(44 + 2 * input.Length, output.Length);
+			Assert.Equal(new ArraySegment<byte>(File.ReadAllBytes(src), 0, 44), new ArraySegment<byte>(output, 0, 44));
+			for(int i = 0; i < input.Length; i ++)
+			{
+				// 4 ms wet delay = 192 samples at 48 kHz
+				double expected = i < 192 ? 0.0 : input[i - 192];
+				Assert.InRange(BitConverter.ToInt16(output, 44 + 2 * i), expected - 150.0, expected + 150.0);
+			}
+		}
+
+		[Theory]
+		[InlineData("radioButton_WaveTriangle")]
+		[InlineData("radioButton_WaveSin")]
+		[InlineData("radioButton_WaveCustom1")]
+		[InlineData("radioButton_WaveCustom2")]
+		public void Process_LongSettingOnEveryWave_RunsToTheEnd(string wave)
+		{
+			string src = Path.Combine(dir, "src.raw"), trg = Path.Combine(dir, "trg.raw");
+			short[] input = WriteSource(src, false);
+			Load(src);
+			Get<RadioButton>(wave).Checked = true;
+			Get<TrackBar>("trackBar_Delay").Value = 100;
+			Get<ComboBox>("comboBox_BBDSize").SelectedIndex = 0;
+			Get<TrackBar>("trackBar_Depth").Value = 90;
+			Get<TrackBar>("trackBar_FdbckLevel").Value = 100;
+			Get<TextBox>("textBox_TrgPath").Text = trg;
+			Click("button_Process");
+
+			Assert.StartsWith("Done! (clipCount: ", Text("label_status"));
+			Assert.Equal(2 * input.Length, new FileInfo(trg).Length);
+		}
 	}
 }
