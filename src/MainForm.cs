@@ -430,9 +430,10 @@ namespace flanger
 			// The short checkbox divides by 100, so 1..100 ms becomes 10 us..1 ms, matching the
 			// labels set in CheckBox_DlyTimeDivCheckedChanged.
 			if(checkBox_DlyTimeDiv.Checked) prm_DelayTime /= 100.00;
-			// Convert.ToInt32 throws on text that is not a number. The combo box is editable, so
-			// any typed text reaches this call.
-			prm_BBDLength = Convert.ToInt32(comboBox_BBDSize.Text);
+			// The combo box is editable, so any typed text reaches here. Text that is not a number
+			// of buckets from 1 to the 45056 of the bbd array keeps the last BBDLength.
+			int bbdLength;
+			if(int.TryParse(comboBox_BBDSize.Text, out bbdLength) && bbdLength > 0 && bbdLength <= bbd.Length) prm_BBDLength = bbdLength;
 			prm_SpeedHz = GetSpeedHzs();
 			prm_DryDelayTime = (double) trackBar_DryDelay.Value / 1000.0;
 			prm_DryLevel = (double) trackBar_DryLevel.Value / 100.0;
@@ -468,7 +469,16 @@ namespace flanger
 			RefreshPrms();
 			groupBox_procParams.Refresh();
 			
-			FileStream fs = new FileStream(textBox_TrgPath.Text, FileMode.Create);
+			FileStream fs;
+			try
+			{
+				fs = new FileStream(textBox_TrgPath.Text, FileMode.Create);
+			}
+			catch(Exception)
+			{
+				ShowAlert("Target file writing problem (bad path?)..");
+				return;
+			}
 			
 			// Duration excludes the last sample so that InputSignal never needs an index past the
 			// end at the final output time.
@@ -595,9 +605,10 @@ namespace flanger
 				srcIsWAV = true;
 				// Sample rate is read from byte offset 24 and the data size from offset 40. This
 				// assumes the canonical 44-byte header with the data chunk immediately after fmt.
+				// The size is unsigned and taken as at most what the file holds after the header.
 				inputSampleRate = BitConverter.ToInt32(wavHeader, 24);
 				outputSampleRate = inputSampleRate;
-				inputData = new short[BitConverter.ToInt32(wavHeader, 40) / 2];
+				inputData = new short[Math.Min(BitConverter.ToUInt32(wavHeader, 40), fs.Length - wavHeader.Length) / 2];
 			}
 			else
 			{

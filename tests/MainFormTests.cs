@@ -135,6 +135,36 @@ namespace flanger.Tests
 			Assert.Equal(Color.Red, Get<Label>("label_status").ForeColor);
 		}
 
+		[Theory]
+		[InlineData("abc")]
+		[InlineData("50000")]
+		public void BBDSize_TypedTextThatIsNoBucketCount_KeepsTheLastCountAndProcesses(string text)
+		{
+			string src = Path.Combine(dir, "src.raw"), trg = Path.Combine(dir, "trg.raw");
+			WriteSource(src, false);
+			Load(src);
+			Get<ComboBox>("comboBox_BBDSize").Text = text;
+			Get<RadioButton>("radioButton_fdbckNeg").Checked = true;
+			Assert.Equal("-0.25", Text("label_prmFbLevel"));
+			Assert.Equal("0.004 (BBD: 512)", Text("label_prmDelay"));
+
+			Get<TextBox>("textBox_TrgPath").Text = trg;
+			Click("button_Process");
+			Assert.StartsWith("Done! (clipCount: ", Text("label_status"));
+		}
+
+		[Fact]
+		public void Process_EmptyTargetPath_ShowsAlert()
+		{
+			string src = Path.Combine(dir, "src.raw");
+			WriteSource(src, false);
+			Load(src);
+			Get<TextBox>("textBox_TrgPath").Text = "";
+			Click("button_Process");
+			Assert.Equal("Target file writing problem (bad path?)..", Text("label_status"));
+			Assert.Equal(Color.Red, Get<Label>("label_status").ForeColor);
+		}
+
 		[Fact]
 		public void Process_PlainWetPath_WritesTheWavSourceDelayedByTheWetDelay()
 		{
