@@ -377,8 +377,7 @@ namespace flanger
 			{
 				// fixed ending at the last value :)
 			}
-			double inp_val = valA + (valB - valA) * (time - timeA) * inputSampleRate; // sampleA -> sample
-			return inp_val;
+			return valA + (valB - valA) * (time - timeA) * inputSampleRate; // sampleA -> sample
 		}
 
 		private double GetSpeedHzs()
@@ -415,8 +414,7 @@ namespace flanger
 
 		private static byte[] TwoBytesFromShort(short s)
 		{
-			byte[] outBytes = BitConverter.GetBytes((Int16) s);
-			return outBytes;
+			return BitConverter.GetBytes(s);
 		}
 
 		private static void ShowParamVal(Label lbl, double val)
@@ -551,7 +549,7 @@ namespace flanger
 					{
 						wr_cursor = 0;
 						DrawValue(outputPen,                     // red pen
-						          (double) sndTime / srcDur,     //  0..1
+						          sndTime / srcDur,              //  0..1
 						          signedword / 32767.0           // -1..1
 						         );
 					}
