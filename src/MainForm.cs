@@ -196,7 +196,7 @@ namespace flanger
 			return 2.0 * Math.Pow(Math.Abs(loc), 1.35) - 1.0;
 		}
 
-		static double lastDelta = 0.0;
+		static double lastLoc = 0.0;
 		static double rndVal = 0.0;
 		static Random rnd = new Random();
 
@@ -210,7 +210,7 @@ namespace flanger
 			double loc = (val - Math.Floor(val)) * 2.0;
 			// A drop in phase marks a new LFO cycle. Next(-12, 12) excludes 12, so values lie in
 			// -1..11/12, and the loop forces each step to differ from the previous one.
-			if(loc < lastDelta)
+			if(loc < lastLoc)
 			{
 				double x = rndVal;
 				while(x == rndVal)
@@ -219,7 +219,7 @@ namespace flanger
 				}
 				rndVal = x;
 			}
-			lastDelta = loc;
+			lastLoc = loc;
 			return rndVal;
 		}
 
