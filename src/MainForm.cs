@@ -393,7 +393,7 @@ namespace flanger
 		private double LogaritmizeTrackBar(TrackBar tb, double min, double max)
 		{
 			// Maps trackbar 0..100 logarithmically onto min..max. Example: speed 0.01..100 Hz at
-			// value 25 gives 10^(-2 + 6*0.25) = 0.316 Hz.
+			// value 25 gives 10^(-2 + 4*0.25) = 0.1 Hz.
 			return Math.Pow(10.0, (Math.Log10(max) - Math.Log10(min)) * (double)(tb.Value) / 100.0 + Math.Log10(min));
 		}
 
